@@ -1,0 +1,14 @@
+/// <summary>
+/// Kinds of hit that can be sent to Google Analytics.
+/// </summary>
+public enum GoogleAnalyticsHitType
+{
+	PAGEVIEW,
+	APPVIEW,
+	EVENT,
+	TRANSACTION,
+	ITEM,
+	SOCIAL,
+	EXCEPTION,
+	TIMING,
+}
