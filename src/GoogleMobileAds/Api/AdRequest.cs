@@ -1,0 +1,9 @@
+namespace GoogleMobileAds.Api
+{
+    /// <summary>
+    /// A request for an ad, as taken by LoadAd.
+    /// </summary>
+    public class AdRequest
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace GoogleMobileAds.Api
+{
+    /// <summary>
+    /// A banner's size, as taken by CreateBannerView.
+    /// </summary>
+    public class AdSize
+    {
+    }
+}
