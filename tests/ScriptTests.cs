@@ -36,12 +36,13 @@ public class ScriptTests
 		var seen = new HashSet<(int, bool)>();
 		for (int i = 0; seen.Count < 6; i++) {
 			var ad = Ad(4);
-			ad.reklam2.SetActive(i % 2 == 0);
-			ad.reklam3.SetActive(i % 2 == 0);
+			var othersShown = i % 2 == 0;
+			ad.reklam2.SetActive(othersShown);
+			ad.reklam3.SetActive(othersShown);
 			ad.gameObject.SendMessage("Start");
-			seen.Add((ad.reklamNo, i % 2 == 0));
+			seen.Add((ad.reklamNo, othersShown));
 			Assert.Equal(5, PlayerPrefs.GetInt("tiltPlayTimes"));
-			Assert.Equal(Enumerable.Range(0, 3).Select(i => i == ad.reklamNo), new[] { ad.reklam, ad.reklam2, ad.reklam3 }.Select(b => b.activeSelf));
+			Assert.Equal(Enumerable.Range(0, 3).Select(no => no == ad.reklamNo), new[] { ad.reklam, ad.reklam2, ad.reklam3 }.Select(b => b.activeSelf));
 			Assert.True(ad.reklamkapat.activeSelf);
 		}
 	}
