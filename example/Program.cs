@@ -47,6 +47,7 @@ if (GameObject.FindWithTag("Reklam") == null) {
 
 Time.deltaTime = 0.1f;
 for (int frame = 1; frame <= 100; frame++) {
+	Time.frameCount = frame;
 	foreach (var g in scene)
 		g.SendMessage("Update");
 	if (!mover.isMoving)

@@ -11,14 +11,17 @@ public class unityreklam : MonoBehaviour {
 
 }
 
+	bool shown;
+
 		void Start () {
 			
 
 
 
-		// Shows an ad only if one is ready by Start.
+		// Shows an ad if one is ready; Unity Ads initializes in the background, so Update checks again until one is shown.
 		if (Advertisement.IsReady ()) {
 						Advertisement.Show ();
+						shown = true;
 				}
 
 
@@ -26,6 +29,7 @@ public class unityreklam : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-	
+		if (!shown)
+			Start ();
 	}
 }

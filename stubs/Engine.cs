@@ -16,8 +16,9 @@ namespace UnityEngine
 
 	public static class Time
 	{
-		// The frame's time, set by the host.
+		// The frame's time and number, set by the host.
 		public static float deltaTime { get; set; }
+		public static int frameCount { get; set; }
 	}
 
 	public static class Debug

@@ -110,12 +110,17 @@ public class ScriptTests
 	}
 
 	[Fact]
-	public void UnityreklamShowsAnAdForItsGameIdAtStart()
+	public void UnityreklamShowsOneAdForItsGameIdOnceUnityAdsIsReady()
 	{
 		var ads = new GameObject("ads");
 		ads.AddComponent<unityreklam>();
 		ads.SendMessage("Awake");
 		ads.SendMessage("Start");
-		Assert.Contains("ad shown for game YOUR_UNITY_ADS_GAME_ID", output.ToString());
+		Assert.Equal("", output.ToString());
+		for (int frames = 0; frames < 2; frames++) {
+			Time.frameCount++;
+			ads.SendMessage("Update");
+		}
+		Assert.Equal("Unity Ads: ad shown for game YOUR_UNITY_ADS_GAME_ID\n", output.ToString());
 	}
 }
